@@ -1,4 +1,4 @@
-// Stands in for Telerik's RadBook (Telerik UI for WPF), which no registry here serves.
+// Stands in for Telerik's RadBook (Telerik UI for WPF, a commercial library).
 using System.Windows.Controls;
 using System.Windows.Markup;
 
